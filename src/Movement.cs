@@ -38,7 +38,7 @@ public class Movement : MonoBehaviour
     /// <summary>
     /// Any collision counts as ground, including walls and ceilings.
     /// </summary>
-    private void OnCollisionEnter2D(Collision2D outher)
+    private void OnCollisionEnter2D(Collision2D collision)
     {
         grounded = true;
     }
