@@ -31,8 +31,7 @@ public class Movement : MonoBehaviour
             playerAnimator.SetTrigger("Jump");
         }
 
-        Vector2 moving = new Vector2(moves, 0f);
-        transform.Translate(moving);
+        transform.Translate(new Vector2(moves, 0f));
     }
 
     /// <summary>
